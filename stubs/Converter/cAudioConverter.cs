@@ -105,12 +105,18 @@ namespace Audio_Converter_AX
         {
             if (!File.Exists(strFile))
                 return Fail(1, "No such file: " + strFile);
-            byte[] all = File.ReadAllBytes(strFile);
-            if (all.Length < 128 || Encoding.ASCII.GetString(all, all.Length - 128, 3) != "TAG")
-                return 4;
             byte[] tag = new byte[128];
-            Array.Copy(all, all.Length - 128, tag, 0, 128);
-            Func<int, int, string> text = (start, length) => Encoding.GetEncoding(28591).GetString(tag, start, length).TrimEnd('\0', ' ');
+            using (FileStream file = File.OpenRead(strFile))
+            {
+                if (file.Length < 128)
+                    return 4;
+                file.Seek(-128, SeekOrigin.End);
+                file.Read(tag, 0, 128);
+            }
+            if (Encoding.ASCII.GetString(tag, 0, 3) != "TAG")
+                return 4;
+            Encoding latin1 = Encoding.GetEncoding(28591);
+            Func<int, int, string> text = (start, length) => latin1.GetString(tag, start, length).TrimEnd('\0', ' ');
             Tag_Title = text(3, 30);
             Tag_Artist = text(33, 30);
             Tag_Album = text(63, 30);
