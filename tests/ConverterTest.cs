@@ -10,7 +10,7 @@ namespace AxAudio_Converter_AX.Tests
     using Xunit;
 
     /// <summary>
-    /// The component's jobs, joined as the example joins them: the control's events through the
+    /// The component's calls, joined as the example joins them: the control's events through the
     /// multicaster that the component is handed.
     /// </summary>
     public class ConverterTest : IDisposable

@@ -11,7 +11,7 @@ namespace Audio_Converter_AX
     [ComImport()]
     [Guid("ABAF8687-D46C-45D9-8EAA-4AA96B358D02")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface __cAudioConverter
     {
         [DispId(1)]

@@ -9,7 +9,7 @@ namespace Audio_Converter_AX
     /// </summary>
     [ComImport()]
     [Guid("3A2CB681-C1A9-4C4B-9CC7-15A88C0D98E5")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _cCallback
     {
         [DispId(0x60030000)]

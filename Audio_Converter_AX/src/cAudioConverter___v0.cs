@@ -11,7 +11,7 @@ namespace Audio_Converter_AX
     /// </summary>
     [ComImport()]
     [Guid("50650849-3BFF-4800-B439-A5194C5154E7")]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface cAudioConverter___v0
     {
         /// <summary>
